@@ -1,0 +1,50 @@
+using UnityEngine;
+
+public class AcceleratorSteering : MonoBehaviour
+{
+	public CarMain carMainScript;
+	public float steerValue;
+	public float previousSteerValue;
+	public float timeInterval = 0.001f;
+	public float maxChangeInInterval = 1;
+	public float previousTime;
+
+
+	public void Start(){
+		previousSteerValue = 0;
+		previousTime = Time.time;
+	}
+
+	public void Update(){
+		Vector3 acceleration = Vector3.zero;
+		
+		// unit = accelerometer axis
+		acceleration.z = Input.acceleration.x;
+		
+		if(acceleration.sqrMagnitude > 1f)
+			acceleration.Normalize();
+	
+		// Scaling by frame time makes the steer depend on frame rate: at 60 fps a full tilt gives
+		// 1/60*20 ≈ 0.33.
+		acceleration *= Time.deltaTime;
+	
+		// very small values are counted as noise and are therefore removed
+		if (acceleration.z < 0.0005f && acceleration.z > -0.0005f)
+			acceleration.z = 0;
+	
+		// Values are clamped to -1..1, then rounded to two decimals, so 0.3333 becomes 0.33.
+		acceleration.z = acceleration.z*20;
+		if(acceleration.z>1) acceleration.z=1;
+		else if(acceleration.z<-1)acceleration.z=-1;
+		
+		
+		steerValue = acceleration.z;
+		
+		
+		steerValue *= 100;
+		
+		steerValue = Mathf.Round(steerValue);
+		steerValue/=100;
+		carMainScript.turn(steerValue);
+	}
+}
