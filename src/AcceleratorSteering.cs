@@ -24,9 +24,8 @@ public class AcceleratorSteering : MonoBehaviour
 		if(acceleration.sqrMagnitude > 1f)
 			acceleration.Normalize();
 	
-		// Scaling by frame time makes the steer depend on frame rate: at 60 fps a full tilt gives
-		// 1/60*20 ≈ 0.33.
-		acceleration *= Time.deltaTime;
+		// A fixed scale, so a full tilt gives full steer at any frame rate.
+		acceleration *= 0.05f;
 	
 		// very small values are counted as noise and are therefore removed
 		if (acceleration.z < 0.0005f && acceleration.z > -0.0005f)

@@ -29,7 +29,7 @@ public class JobsTest
 	[Fact]
 	public void TiltSteers()
 	{
-		Assert.Equal("steer 0.33 speed 0.00\nsteer -0.33 speed 0.00\nsteer 0 speed 0.00\n", Run("1\n-2\n0.02\n"));
+		Assert.Equal("steer 1 speed 0.00\nsteer -1 speed 0.00\nsteer 0 speed 0.00\n", Run("1\n-2\n0.005\n"));
 	}
 
 	[Fact]
