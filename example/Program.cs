@@ -29,7 +29,6 @@ public static class Program
 			steering.Update();
 			controls.Update();
 			carControl.Update();
-			Time.time += Time.deltaTime;
 			Console.WriteLine("steer " + carControl.steer + " speed " + carControl.speed.ToString("0.00"));
 		}
 	}

@@ -33,13 +33,13 @@ public class JobsTest
 	}
 
 	[Fact]
-	public void BoughtUpgradesRaiseMotorPeak()
+	public void BoughtUpgradesRaiseMotorPeakAndBrake()
 	{
 		for(int i = 1; i <= 3; i++)
 			PlayerPrefs.SetInt("performance" + i, 1);
-		string output = Run("0 a\n");
+		string output = Run("0 a\n0 ah\n");
 		for(int i = 1; i <= 3; i++)
 			PlayerPrefs.SetInt("performance" + i, 0);
-		Assert.Equal("steer 0 speed 0.15\n", output);
+		Assert.Equal("steer 0 speed 0.15\nsteer 0 speed 0.03\n", output);
 	}
 }
